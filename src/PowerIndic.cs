@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PowerIndic : MonoBehaviour
+{
+	public static bool onTrue = true;
+}
